@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 
 namespace SilverlightGrid.Web
@@ -126,7 +126,7 @@ namespace SilverlightGrid.Web
         {
             public global::System.Int32 ID;
             public global::System.String Name;
-            public System.Data.EntityState EntityState;
+            public System.Data.Entity.EntityState EntityState;
             // Metadata classes are not meant to be instantiated.
             private Table1Metadata()
             {
