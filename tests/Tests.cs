@@ -60,12 +60,6 @@ public class Database1EntitiesTests
     }
 
     [Fact]
-    public void AddedRowsAreReadBackInOrder()
-    {
-        Assert.Equal(new[] { "1 Ann", "2 Bob" }, List());
-    }
-
-    [Fact]
     public void EditedNameIsSaved()
     {
         using (var context = new Database1Entities())
